@@ -1,0 +1,963 @@
+using System;
+using System.Data;
+using System.Workflow.Activities;
+using System.Workflow.ComponentModel;
+using System.Workflow.ComponentModel.Compiler;
+
+using MIBERA.Workflow.Activities;
+using MIBERA.Workflow.DocumentBase;
+
+namespace MIBERA
+{
+	[WorkflowMarkupSource("C:\\inetpub\\wwwroot\\Workflow\\Runtime\\CurrentWorkflows\\CInetpubwwwrootWorkflowWebUserFormspowerplantpurchaserequest.aspx.btnSubmit.xoml", "C41F5D9697AA6DCB79057972EE373922")]
+	public class MyWorkflow : SquentialWF
+	{
+		public System.Guid WFInstanceID
+		{
+			get
+			{
+				return (System.Guid)this.GetValue(WFInstanceIDProperty);
+			}
+			set
+			{
+				this.SetValue(WFInstanceIDProperty, value);
+			}
+		}
+
+		public static DependencyProperty WFInstanceIDProperty = DependencyProperty.Register("WFInstanceID", typeof(System.Guid), typeof(MIBERA.MyWorkflow));
+
+		public string Initiator
+		{
+			get
+			{
+				return (string)this.GetValue(InitiatorProperty);
+			}
+			set
+			{
+				this.SetValue(InitiatorProperty, value);
+			}
+		}
+
+		public static DependencyProperty InitiatorProperty = DependencyProperty.Register("Initiator", typeof(string), typeof(MIBERA.MyWorkflow));
+
+		public MIBERA.Workflow.DocumentBase.IDocument Document
+		{
+			get
+			{
+				return (MIBERA.Workflow.DocumentBase.IDocument)this.GetValue(DocumentProperty);
+			}
+			set
+			{
+				this.SetValue(DocumentProperty, value);
+			}
+		}
+
+		public static DependencyProperty DocumentProperty = DependencyProperty.Register("Document", typeof(MIBERA.Workflow.DocumentBase.IDocument), typeof(MIBERA.MyWorkflow));
+
+		public string ctrlrequestionnotbValue
+		{
+			get
+			{
+				return (string)this.GetValue(ctrlrequestionnotbValueProperty);
+			}
+			set
+			{
+				this.SetValue(ctrlrequestionnotbValueProperty, value);
+			}
+		}
+
+		public static DependencyProperty ctrlrequestionnotbValueProperty = DependencyProperty.Register("ctrlrequestionnotbValue", typeof(string), typeof(MIBERA.MyWorkflow));
+
+		public string ctrlrequestionnotbText
+		{
+			get
+			{
+				return (string)this.GetValue(ctrlrequestionnotbTextProperty);
+			}
+			set
+			{
+				this.SetValue(ctrlrequestionnotbTextProperty, value);
+			}
+		}
+
+		public static DependencyProperty ctrlrequestionnotbTextProperty = DependencyProperty.Register("ctrlrequestionnotbText", typeof(string), typeof(MIBERA.MyWorkflow));
+
+		public string chkDelete
+		{
+			get
+			{
+				return (string)this.GetValue(chkDeleteProperty);
+			}
+			set
+			{
+				this.SetValue(chkDeleteProperty, value);
+			}
+		}
+
+		public static DependencyProperty chkDeleteProperty = DependencyProperty.Register("chkDelete", typeof(string), typeof(MIBERA.MyWorkflow));
+
+		public MyWorkflow()
+		{
+			InitializeComponent();
+		}
+
+		private TerminateActivity terminateActivity3;
+
+		private DatabaseActivity databaseActivity7;
+
+		private RejectDocumentActivity rejectDocumentActivity3;
+
+		private DatabaseActivity databaseActivity5;
+
+		private ApproveDocumentActivity approveDocumentActivity3;
+
+		private TerminateActivity terminateActivity1;
+
+		private RejectDocumentActivity rejectDocumentActivity6;
+
+		private DatabaseActivity databaseActivity8;
+
+		private ApproveDocumentActivity approveDocumentActivity6;
+
+		private EventDrivenActivity eventDrivenActivity6;
+
+		private EventDrivenActivity eventDrivenActivity5;
+
+		private EventDrivenActivity eventDrivenActivity12;
+
+		private EventDrivenActivity eventDrivenActivity11;
+
+		private TerminateActivity terminateActivity6;
+
+		private DatabaseActivity databaseActivity9;
+
+		private RejectDocumentActivity rejectDocumentActivity2;
+
+		private ListenActivity listenActivity3;
+
+		private EmployeeActivity employeeActivity3;
+
+		private EmployeeActivity employeeActivity2;
+
+		private ListenActivity listenActivity6;
+
+		private EmployeeActivity employeeActivity5;
+
+		private DatabaseActivity databaseActivity4;
+
+		private ApproveDocumentActivity approveDocumentActivity2;
+
+		private EventDrivenActivity eventDrivenActivity4;
+
+		private EventDrivenActivity eventDrivenActivity3;
+
+		private TerminateActivity terminateActivity5;
+
+		private DatabaseActivity databaseActivity6;
+
+		private RejectDocumentActivity rejectDocumentActivity5;
+
+		private ApproveDocumentActivity approveDocumentActivity5;
+
+		private TerminateActivity terminateActivity4;
+
+		private DatabaseActivity databaseActivity3;
+
+		private RejectDocumentActivity rejectDocumentActivity4;
+
+		private ApproveDocumentActivity approveDocumentActivity4;
+
+		private TerminateActivity terminateActivity2;
+
+		private ManagerActivity managerActivity2;
+
+		private InitiatorActivity initiatorActivity1;
+
+		private DatabaseActivity databaseActivity2;
+
+		private RejectDocumentActivity rejectDocumentActivity1;
+
+		private ListenActivity listenActivity2;
+
+		private EmployeeActivity employeeActivity6;
+
+		private EmployeeActivity employeeActivity1;
+
+		private DatabaseActivity databaseActivity1;
+
+		private ApproveDocumentActivity approveDocumentActivity1;
+
+		private EventDrivenActivity eventDrivenActivity10;
+
+		private EventDrivenActivity eventDrivenActivity9;
+
+		private EventDrivenActivity eventDrivenActivity8;
+
+		private EventDrivenActivity eventDrivenActivity7;
+
+		private EventDrivenActivity eventDrivenActivity2;
+
+		private EventDrivenActivity eventDrivenActivity1;
+
+		private DatabaseActivity databaseActivity14;
+
+		private AssignDocumentActivity assignDocumentActivity1;
+
+		private PositionActivity positionActivity2;
+
+		private ListenActivity listenActivity5;
+
+		private EmployeeActivity employeeActivity4;
+
+		private ListenActivity listenActivity4;
+
+		private PositionActivity positionActivity1;
+
+		private ListenActivity listenActivity1;
+
+		private ManagerActivity managerActivity1;
+
+		private ImportPageActivity importPageActivity1;
+
+		#region Component Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.CanModifyActivities = true;
+			MIBERA.Workflow.Data.ConnectionString connectionstring1 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind1 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding1 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring2 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind2 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding2 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding3 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind3 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding4 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding5 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring3 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind4 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding6 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding7 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding8 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind5 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding9 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring4 = new MIBERA.Workflow.Data.ConnectionString();
+			MIBERA.Workflow.Data.ConnectionString connectionstring5 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind6 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding10 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding11 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding12 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind7 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding13 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring6 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind8 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding14 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring7 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind9 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding15 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind10 = new System.Workflow.ComponentModel.ActivityBind();
+			MIBERA.Workflow.Data.ConnectionString connectionstring8 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind11 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding16 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring9 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding17 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind12 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding18 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind13 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding19 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding21 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring10 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding22 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind14 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding23 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding24 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind15 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding25 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind16 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding26 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding27 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding28 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind17 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding29 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			System.Workflow.ComponentModel.ActivityBind activitybind18 = new System.Workflow.ComponentModel.ActivityBind();
+			MIBERA.Workflow.Activities.Parameter parameter1 = new MIBERA.Workflow.Activities.Parameter();
+			MIBERA.Workflow.Activities.Parameter parameter2 = new MIBERA.Workflow.Activities.Parameter();
+			MIBERA.Workflow.Activities.Parameter parameter3 = new MIBERA.Workflow.Activities.Parameter();
+			System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter> list1 = new System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>();
+			this.terminateActivity3 = new System.Workflow.ComponentModel.TerminateActivity();
+			this.databaseActivity7 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.rejectDocumentActivity3 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+			this.databaseActivity5 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.approveDocumentActivity3 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+			this.terminateActivity1 = new System.Workflow.ComponentModel.TerminateActivity();
+			this.rejectDocumentActivity6 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+			this.databaseActivity8 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.approveDocumentActivity6 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+			this.eventDrivenActivity6 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity5 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity12 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity11 = new System.Workflow.Activities.EventDrivenActivity();
+			this.terminateActivity6 = new System.Workflow.ComponentModel.TerminateActivity();
+			this.databaseActivity9 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.rejectDocumentActivity2 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+			this.listenActivity3 = new System.Workflow.Activities.ListenActivity();
+			this.employeeActivity3 = new MIBERA.Workflow.Activities.EmployeeActivity();
+			this.employeeActivity2 = new MIBERA.Workflow.Activities.EmployeeActivity();
+			this.listenActivity6 = new System.Workflow.Activities.ListenActivity();
+			this.employeeActivity5 = new MIBERA.Workflow.Activities.EmployeeActivity();
+			this.databaseActivity4 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.approveDocumentActivity2 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+			this.eventDrivenActivity4 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity3 = new System.Workflow.Activities.EventDrivenActivity();
+			this.terminateActivity5 = new System.Workflow.ComponentModel.TerminateActivity();
+			this.databaseActivity6 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.rejectDocumentActivity5 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+			this.approveDocumentActivity5 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+			this.terminateActivity4 = new System.Workflow.ComponentModel.TerminateActivity();
+			this.databaseActivity3 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.rejectDocumentActivity4 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+			this.approveDocumentActivity4 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+			this.terminateActivity2 = new System.Workflow.ComponentModel.TerminateActivity();
+			this.managerActivity2 = new MIBERA.Workflow.Activities.ManagerActivity();
+			this.initiatorActivity1 = new MIBERA.Workflow.Activities.InitiatorActivity();
+			this.databaseActivity2 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.rejectDocumentActivity1 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+			this.listenActivity2 = new System.Workflow.Activities.ListenActivity();
+			this.employeeActivity6 = new MIBERA.Workflow.Activities.EmployeeActivity();
+			this.employeeActivity1 = new MIBERA.Workflow.Activities.EmployeeActivity();
+			this.databaseActivity1 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.approveDocumentActivity1 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+			this.eventDrivenActivity10 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity9 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity8 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity7 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity2 = new System.Workflow.Activities.EventDrivenActivity();
+			this.eventDrivenActivity1 = new System.Workflow.Activities.EventDrivenActivity();
+			this.databaseActivity14 = new MIBERA.Workflow.Activities.DatabaseActivity();
+			this.assignDocumentActivity1 = new MIBERA.Workflow.Activities.AssignDocumentActivity();
+			this.positionActivity2 = new MIBERA.Workflow.Activities.PositionActivity();
+			this.listenActivity5 = new System.Workflow.Activities.ListenActivity();
+			this.employeeActivity4 = new MIBERA.Workflow.Activities.EmployeeActivity();
+			this.listenActivity4 = new System.Workflow.Activities.ListenActivity();
+			this.positionActivity1 = new MIBERA.Workflow.Activities.PositionActivity();
+			this.listenActivity1 = new System.Workflow.Activities.ListenActivity();
+			this.managerActivity1 = new MIBERA.Workflow.Activities.ManagerActivity();
+			this.importPageActivity1 = new MIBERA.Workflow.Activities.ImportPageActivity();
+			// 
+			// terminateActivity3
+			// 
+			this.terminateActivity3.Name = "terminateActivity3";
+			// 
+			// databaseActivity7
+			// 
+			this.databaseActivity7.CommandText = "WFL_REQUISITIONS_RESET";
+			connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring1.Name = "";
+			this.databaseActivity7.ConnectionString = connectionstring1;
+			this.databaseActivity7.DataSet = null;
+			this.databaseActivity7.ExecuteDataset = true;
+			this.databaseActivity7.Name = "databaseActivity7";
+			activitybind1.Name = "MyWorkflow";
+			activitybind1.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding1.ParameterName = "P_ID";
+			workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
+			this.databaseActivity7.ParameterBindings.Add(workflowparameterbinding1);
+			this.databaseActivity7.RowsAffected = 0;
+			this.databaseActivity7.SourceTable = null;
+			// 
+			// rejectDocumentActivity3
+			// 
+			this.rejectDocumentActivity3.ActionTitle = "Reject";
+			this.rejectDocumentActivity3.Document = null;
+			this.rejectDocumentActivity3.EventName = "RaiseRejectDocumentWorkflowEvent";
+			this.rejectDocumentActivity3.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.rejectDocumentActivity3.Name = "rejectDocumentActivity3";
+			// 
+			// databaseActivity5
+			// 
+			this.databaseActivity5.CommandText = "WFL_REQUISITIONS_UPDATE";
+			connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring2.Name = "";
+			this.databaseActivity5.ConnectionString = connectionstring2;
+			this.databaseActivity5.DataSet = null;
+			this.databaseActivity5.ExecuteDataset = true;
+			this.databaseActivity5.Name = "databaseActivity5";
+			activitybind2.Name = "MyWorkflow";
+			activitybind2.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding2.ParameterName = "P_ID";
+			workflowparameterbinding2.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
+			workflowparameterbinding3.ParameterName = "P_IS_APPROVED";
+			workflowparameterbinding3.Value = "3";
+			activitybind3.Name = "employeeActivity3";
+			activitybind3.Path = "UserName";
+			workflowparameterbinding4.ParameterName = "P_USERNAME";
+			workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
+			workflowparameterbinding5.ParameterName = "P_NOTE";
+			workflowparameterbinding5.Value = "NULL";
+			this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding2);
+			this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding3);
+			this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding4);
+			this.databaseActivity5.ParameterBindings.Add(workflowparameterbinding5);
+			this.databaseActivity5.RowsAffected = 0;
+			this.databaseActivity5.SourceTable = null;
+			// 
+			// approveDocumentActivity3
+			// 
+			this.approveDocumentActivity3.ActionTitle = "Approve";
+			this.approveDocumentActivity3.Document = null;
+			this.approveDocumentActivity3.EventName = "RaiseApproveDocumentWorkflowEvent";
+			this.approveDocumentActivity3.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.approveDocumentActivity3.Name = "approveDocumentActivity3";
+			// 
+			// terminateActivity1
+			// 
+			this.terminateActivity1.Name = "terminateActivity1";
+			// 
+			// rejectDocumentActivity6
+			// 
+			this.rejectDocumentActivity6.ActionTitle = "Reject";
+			this.rejectDocumentActivity6.Document = null;
+			this.rejectDocumentActivity6.EventName = "RaiseRejectDocumentWorkflowEvent";
+			this.rejectDocumentActivity6.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.rejectDocumentActivity6.Name = "rejectDocumentActivity6";
+			// 
+			// databaseActivity8
+			// 
+			this.databaseActivity8.CommandText = "WFL_REQUISITIONS_UPDATE";
+			connectionstring3.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring3.Name = "";
+			this.databaseActivity8.ConnectionString = connectionstring3;
+			this.databaseActivity8.DataSet = null;
+			this.databaseActivity8.ExecuteDataset = true;
+			this.databaseActivity8.Name = "databaseActivity8";
+			activitybind4.Name = "MyWorkflow";
+			activitybind4.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding6.ParameterName = "P_ID";
+			workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
+			workflowparameterbinding7.ParameterName = "P_IS_APPROVED";
+			workflowparameterbinding7.Value = "1";
+			workflowparameterbinding8.ParameterName = "P_NOTE";
+			workflowparameterbinding8.Value = "NULL";
+			activitybind5.Name = "employeeActivity2";
+			activitybind5.Path = "UserName";
+			workflowparameterbinding9.ParameterName = "P_USERNAME";
+			workflowparameterbinding9.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
+			this.databaseActivity8.ParameterBindings.Add(workflowparameterbinding6);
+			this.databaseActivity8.ParameterBindings.Add(workflowparameterbinding7);
+			this.databaseActivity8.ParameterBindings.Add(workflowparameterbinding8);
+			this.databaseActivity8.ParameterBindings.Add(workflowparameterbinding9);
+			this.databaseActivity8.RowsAffected = 0;
+			this.databaseActivity8.SourceTable = null;
+			// 
+			// approveDocumentActivity6
+			// 
+			this.approveDocumentActivity6.ActionTitle = "Approve";
+			this.approveDocumentActivity6.Document = null;
+			this.approveDocumentActivity6.EventName = "RaiseApproveDocumentWorkflowEvent";
+			this.approveDocumentActivity6.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.approveDocumentActivity6.Name = "approveDocumentActivity6";
+			// 
+			// eventDrivenActivity6
+			// 
+			this.eventDrivenActivity6.Activities.Add(this.rejectDocumentActivity3);
+			this.eventDrivenActivity6.Activities.Add(this.databaseActivity7);
+			this.eventDrivenActivity6.Activities.Add(this.terminateActivity3);
+			this.eventDrivenActivity6.Name = "eventDrivenActivity6";
+			// 
+			// eventDrivenActivity5
+			// 
+			this.eventDrivenActivity5.Activities.Add(this.approveDocumentActivity3);
+			this.eventDrivenActivity5.Activities.Add(this.databaseActivity5);
+			this.eventDrivenActivity5.Name = "eventDrivenActivity5";
+			// 
+			// eventDrivenActivity12
+			// 
+			this.eventDrivenActivity12.Activities.Add(this.rejectDocumentActivity6);
+			this.eventDrivenActivity12.Activities.Add(this.terminateActivity1);
+			this.eventDrivenActivity12.Name = "eventDrivenActivity12";
+			// 
+			// eventDrivenActivity11
+			// 
+			this.eventDrivenActivity11.Activities.Add(this.approveDocumentActivity6);
+			this.eventDrivenActivity11.Activities.Add(this.databaseActivity8);
+			this.eventDrivenActivity11.Name = "eventDrivenActivity11";
+			// 
+			// terminateActivity6
+			// 
+			this.terminateActivity6.Name = "terminateActivity6";
+			// 
+			// databaseActivity9
+			// 
+			this.databaseActivity9.CommandText = "WFL_REQUISITIONS_RESET";
+			connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring4.Name = "";
+			this.databaseActivity9.ConnectionString = connectionstring4;
+			this.databaseActivity9.DataSet = null;
+			this.databaseActivity9.ExecuteDataset = true;
+			this.databaseActivity9.Name = "databaseActivity9";
+			this.databaseActivity9.RowsAffected = 0;
+			this.databaseActivity9.SourceTable = null;
+			// 
+			// rejectDocumentActivity2
+			// 
+			this.rejectDocumentActivity2.ActionTitle = "Reject";
+			this.rejectDocumentActivity2.Document = null;
+			this.rejectDocumentActivity2.EventName = "RaiseRejectDocumentWorkflowEvent";
+			this.rejectDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.rejectDocumentActivity2.Name = "rejectDocumentActivity2";
+			// 
+			// listenActivity3
+			// 
+			this.listenActivity3.Activities.Add(this.eventDrivenActivity5);
+			this.listenActivity3.Activities.Add(this.eventDrivenActivity6);
+			this.listenActivity3.Name = "listenActivity3";
+			// 
+			// employeeActivity3
+			// 
+			this.employeeActivity3.EmployeeName = "Taylor Brooks";
+			this.employeeActivity3.Name = "employeeActivity3";
+			this.employeeActivity3.UserEmail = "t.brooks@company.example";
+			this.employeeActivity3.UserName = "TBROOKS";
+			// 
+			// employeeActivity2
+			// 
+			this.employeeActivity2.EmployeeName = "Jordan Reed";
+			this.employeeActivity2.Name = "employeeActivity2";
+			this.employeeActivity2.UserEmail = "j.reed@company.example";
+			this.employeeActivity2.UserName = "JREED";
+			// 
+			// listenActivity6
+			// 
+			this.listenActivity6.Activities.Add(this.eventDrivenActivity11);
+			this.listenActivity6.Activities.Add(this.eventDrivenActivity12);
+			this.listenActivity6.Name = "listenActivity6";
+			// 
+			// employeeActivity5
+			// 
+			this.employeeActivity5.EmployeeName = "sam carter";
+			this.employeeActivity5.Name = "employeeActivity5";
+			this.employeeActivity5.UserEmail = "sam.c@partner.example";
+			this.employeeActivity5.UserName = "SCARTER";
+			// 
+			// databaseActivity4
+			// 
+			this.databaseActivity4.CommandText = "WFL_REQUISITIONS_UPDATE";
+			connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring5.Name = "";
+			this.databaseActivity4.ConnectionString = connectionstring5;
+			this.databaseActivity4.DataSet = null;
+			this.databaseActivity4.ExecuteDataset = true;
+			this.databaseActivity4.Name = "databaseActivity4";
+			activitybind6.Name = "MyWorkflow";
+			activitybind6.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding10.ParameterName = "P_ID";
+			workflowparameterbinding10.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
+			workflowparameterbinding11.ParameterName = "P_IS_APPROVED";
+			workflowparameterbinding11.Value = "1";
+			workflowparameterbinding12.ParameterName = "P_NOTE";
+			workflowparameterbinding12.Value = "NULL";
+			activitybind7.Name = "employeeActivity2";
+			activitybind7.Path = "UserName";
+			workflowparameterbinding13.ParameterName = "P_USERNAME";
+			workflowparameterbinding13.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind7);
+			this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding10);
+			this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding11);
+			this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding12);
+			this.databaseActivity4.ParameterBindings.Add(workflowparameterbinding13);
+			this.databaseActivity4.RowsAffected = 0;
+			this.databaseActivity4.SourceTable = null;
+			// 
+			// approveDocumentActivity2
+			// 
+			this.approveDocumentActivity2.ActionTitle = "Approve";
+			this.approveDocumentActivity2.Document = null;
+			this.approveDocumentActivity2.EventName = "RaiseApproveDocumentWorkflowEvent";
+			this.approveDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.approveDocumentActivity2.Name = "approveDocumentActivity2";
+			// 
+			// eventDrivenActivity4
+			// 
+			this.eventDrivenActivity4.Activities.Add(this.rejectDocumentActivity2);
+			this.eventDrivenActivity4.Activities.Add(this.databaseActivity9);
+			this.eventDrivenActivity4.Activities.Add(this.terminateActivity6);
+			this.eventDrivenActivity4.Name = "eventDrivenActivity4";
+			// 
+			// eventDrivenActivity3
+			// 
+			this.eventDrivenActivity3.Activities.Add(this.approveDocumentActivity2);
+			this.eventDrivenActivity3.Activities.Add(this.databaseActivity4);
+			this.eventDrivenActivity3.Activities.Add(this.employeeActivity5);
+			this.eventDrivenActivity3.Activities.Add(this.listenActivity6);
+			this.eventDrivenActivity3.Activities.Add(this.employeeActivity2);
+			this.eventDrivenActivity3.Activities.Add(this.employeeActivity3);
+			this.eventDrivenActivity3.Activities.Add(this.listenActivity3);
+			this.eventDrivenActivity3.Name = "eventDrivenActivity3";
+			// 
+			// terminateActivity5
+			// 
+			this.terminateActivity5.Name = "terminateActivity5";
+			// 
+			// databaseActivity6
+			// 
+			this.databaseActivity6.CommandText = "WFL_REQUISITIONS_RESET";
+			connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring6.Name = "";
+			this.databaseActivity6.ConnectionString = connectionstring6;
+			this.databaseActivity6.DataSet = null;
+			this.databaseActivity6.ExecuteDataset = true;
+			this.databaseActivity6.Name = "databaseActivity6";
+			activitybind8.Name = "MyWorkflow";
+			activitybind8.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding14.ParameterName = "P_ID";
+			workflowparameterbinding14.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind8);
+			this.databaseActivity6.ParameterBindings.Add(workflowparameterbinding14);
+			this.databaseActivity6.RowsAffected = 0;
+			this.databaseActivity6.SourceTable = null;
+			// 
+			// rejectDocumentActivity5
+			// 
+			this.rejectDocumentActivity5.ActionTitle = "Reject";
+			this.rejectDocumentActivity5.Document = null;
+			this.rejectDocumentActivity5.EventName = "RaiseRejectDocumentWorkflowEvent";
+			this.rejectDocumentActivity5.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.rejectDocumentActivity5.Name = "rejectDocumentActivity5";
+			// 
+			// approveDocumentActivity5
+			// 
+			this.approveDocumentActivity5.ActionTitle = "Approve";
+			this.approveDocumentActivity5.Document = null;
+			this.approveDocumentActivity5.EventName = "RaiseApproveDocumentWorkflowEvent";
+			this.approveDocumentActivity5.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.approveDocumentActivity5.Name = "approveDocumentActivity5";
+			// 
+			// terminateActivity4
+			// 
+			this.terminateActivity4.Name = "terminateActivity4";
+			// 
+			// databaseActivity3
+			// 
+			this.databaseActivity3.CommandText = "WFL_REQUISITIONS_RESET";
+			connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring7.Name = "";
+			this.databaseActivity3.ConnectionString = connectionstring7;
+			this.databaseActivity3.DataSet = null;
+			this.databaseActivity3.ExecuteDataset = true;
+			this.databaseActivity3.Name = "databaseActivity3";
+			activitybind9.Name = "MyWorkflow";
+			activitybind9.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding15.ParameterName = "P_ID";
+			workflowparameterbinding15.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind9);
+			this.databaseActivity3.ParameterBindings.Add(workflowparameterbinding15);
+			this.databaseActivity3.RowsAffected = 0;
+			this.databaseActivity3.SourceTable = null;
+			// 
+			// rejectDocumentActivity4
+			// 
+			this.rejectDocumentActivity4.ActionTitle = "Reject";
+			this.rejectDocumentActivity4.Document = null;
+			this.rejectDocumentActivity4.EventName = "RaiseRejectDocumentWorkflowEvent";
+			this.rejectDocumentActivity4.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.rejectDocumentActivity4.Name = "rejectDocumentActivity4";
+			// 
+			// approveDocumentActivity4
+			// 
+			this.approveDocumentActivity4.ActionTitle = "Approve";
+			this.approveDocumentActivity4.Document = null;
+			this.approveDocumentActivity4.EventName = "RaiseApproveDocumentWorkflowEvent";
+			this.approveDocumentActivity4.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.approveDocumentActivity4.Name = "approveDocumentActivity4";
+			// 
+			// terminateActivity2
+			// 
+			this.terminateActivity2.Name = "terminateActivity2";
+			// 
+			// managerActivity2
+			// 
+			activitybind10.Name = "MyWorkflow";
+			activitybind10.Path = "Initiator";
+			this.managerActivity2.ManagerEmail = null;
+			this.managerActivity2.ManagerUserName = null;
+			this.managerActivity2.Name = "managerActivity2";
+			this.managerActivity2.Position = "241-Department Manager";
+			this.managerActivity2.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind10);
+			// 
+			// initiatorActivity1
+			// 
+			this.initiatorActivity1.Name = "initiatorActivity1";
+			// 
+			// databaseActivity2
+			// 
+			this.databaseActivity2.CommandText = "WFL_REQUISITIONS_UPDATE";
+			connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring8.Name = "";
+			this.databaseActivity2.ConnectionString = connectionstring8;
+			this.databaseActivity2.DataSet = null;
+			this.databaseActivity2.ExecuteDataset = true;
+			this.databaseActivity2.Name = "databaseActivity2";
+			activitybind11.Name = "MyWorkflow";
+			activitybind11.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding16.ParameterName = "P_ID";
+			workflowparameterbinding16.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind11);
+			workflowparameterbinding17.ParameterName = "P_IS_APPROVED";
+			workflowparameterbinding17.Value = "4";
+			workflowparameterbinding18.ParameterName = "P_NOTE";
+			workflowparameterbinding18.Value = "null";
+			activitybind12.Name = "employeeActivity5";
+			activitybind12.Path = "UserName";
+			workflowparameterbinding19.ParameterName = "P_USERNAME";
+			workflowparameterbinding19.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind12);
+			this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding16);
+			this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding17);
+			this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding18);
+			this.databaseActivity2.ParameterBindings.Add(workflowparameterbinding19);
+			this.databaseActivity2.RowsAffected = 0;
+			this.databaseActivity2.SourceTable = null;
+			// 
+			// rejectDocumentActivity1
+			// 
+			this.rejectDocumentActivity1.ActionTitle = "Reject";
+			this.rejectDocumentActivity1.Document = null;
+			this.rejectDocumentActivity1.EventName = "RaiseRejectDocumentWorkflowEvent";
+			this.rejectDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.rejectDocumentActivity1.Name = "rejectDocumentActivity1";
+			// 
+			// listenActivity2
+			// 
+			this.listenActivity2.Activities.Add(this.eventDrivenActivity3);
+			this.listenActivity2.Activities.Add(this.eventDrivenActivity4);
+			this.listenActivity2.Name = "listenActivity2";
+			// 
+			// employeeActivity6
+			// 
+			this.employeeActivity6.EmployeeName = "Chris Lane";
+			this.employeeActivity6.Name = "employeeActivity6";
+			this.employeeActivity6.UserEmail = "c.lane@company.example";
+			this.employeeActivity6.UserName = "CLANE";
+			// 
+			// employeeActivity1
+			// 
+			this.employeeActivity1.EmployeeName = "Alex Morgan";
+			this.employeeActivity1.Name = "employeeActivity1";
+			this.employeeActivity1.UserEmail = "a.morgan@company.example";
+			this.employeeActivity1.UserName = "AMORGAN";
+			// 
+			// databaseActivity1
+			// 
+			this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
+			connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring9.Name = "";
+			this.databaseActivity1.ConnectionString = connectionstring9;
+			this.databaseActivity1.DataSet = null;
+			this.databaseActivity1.ExecuteDataset = true;
+			this.databaseActivity1.Name = "databaseActivity1";
+			workflowparameterbinding21.ParameterName = "P_IS_APPROVED";
+			workflowparameterbinding21.Value = "1";
+			workflowparameterbinding22.ParameterName = "P_NOTE";
+			workflowparameterbinding22.Value = "null";
+			activitybind13.Name = "employeeActivity1";
+			activitybind13.Path = "UserName";
+			workflowparameterbinding23.ParameterName = "P_USERNAME";
+			workflowparameterbinding23.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind13);
+			activitybind14.Name = "MyWorkflow";
+			activitybind14.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding24.ParameterName = "P_ID";
+			workflowparameterbinding24.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind14);
+			this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding21);
+			this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding22);
+			this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding23);
+			this.databaseActivity1.ParameterBindings.Add(workflowparameterbinding24);
+			this.databaseActivity1.RowsAffected = 0;
+			this.databaseActivity1.SourceTable = null;
+			// 
+			// approveDocumentActivity1
+			// 
+			this.approveDocumentActivity1.ActionTitle = "Approve";
+			this.approveDocumentActivity1.Document = null;
+			this.approveDocumentActivity1.EventName = "RaiseApproveDocumentWorkflowEvent";
+			this.approveDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.approveDocumentActivity1.Name = "approveDocumentActivity1";
+			// 
+			// eventDrivenActivity10
+			// 
+			this.eventDrivenActivity10.Activities.Add(this.rejectDocumentActivity5);
+			this.eventDrivenActivity10.Activities.Add(this.databaseActivity6);
+			this.eventDrivenActivity10.Activities.Add(this.terminateActivity5);
+			this.eventDrivenActivity10.Name = "eventDrivenActivity10";
+			// 
+			// eventDrivenActivity9
+			// 
+			this.eventDrivenActivity9.Activities.Add(this.approveDocumentActivity5);
+			this.eventDrivenActivity9.Name = "eventDrivenActivity9";
+			// 
+			// eventDrivenActivity8
+			// 
+			this.eventDrivenActivity8.Activities.Add(this.rejectDocumentActivity4);
+			this.eventDrivenActivity8.Activities.Add(this.databaseActivity3);
+			this.eventDrivenActivity8.Activities.Add(this.terminateActivity4);
+			this.eventDrivenActivity8.Name = "eventDrivenActivity8";
+			// 
+			// eventDrivenActivity7
+			// 
+			this.eventDrivenActivity7.Activities.Add(this.approveDocumentActivity4);
+			this.eventDrivenActivity7.Name = "eventDrivenActivity7";
+			// 
+			// eventDrivenActivity2
+			// 
+			this.eventDrivenActivity2.Activities.Add(this.rejectDocumentActivity1);
+			this.eventDrivenActivity2.Activities.Add(this.databaseActivity2);
+			this.eventDrivenActivity2.Activities.Add(this.initiatorActivity1);
+			this.eventDrivenActivity2.Activities.Add(this.managerActivity2);
+			this.eventDrivenActivity2.Activities.Add(this.terminateActivity2);
+			this.eventDrivenActivity2.Name = "eventDrivenActivity2";
+			// 
+			// eventDrivenActivity1
+			// 
+			this.eventDrivenActivity1.Activities.Add(this.approveDocumentActivity1);
+			this.eventDrivenActivity1.Activities.Add(this.databaseActivity1);
+			this.eventDrivenActivity1.Activities.Add(this.employeeActivity1);
+			this.eventDrivenActivity1.Activities.Add(this.employeeActivity6);
+			this.eventDrivenActivity1.Activities.Add(this.listenActivity2);
+			this.eventDrivenActivity1.Name = "eventDrivenActivity1";
+			// 
+			// databaseActivity14
+			// 
+			this.databaseActivity14.CommandText = "WFL_REQUISITIONS_ASSIGNMENT";
+			connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			connectionstring10.Name = "";
+			this.databaseActivity14.ConnectionString = connectionstring10;
+			this.databaseActivity14.DataSet = null;
+			this.databaseActivity14.ExecuteDataset = true;
+			this.databaseActivity14.Name = "databaseActivity14";
+			activitybind15.Name = "MyWorkflow";
+			activitybind15.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding25.ParameterName = "P_ID";
+			workflowparameterbinding25.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind15);
+			workflowparameterbinding26.ParameterName = "P_IS_APPROVED";
+			workflowparameterbinding26.Value = "0";
+			workflowparameterbinding27.ParameterName = "P_NOTE";
+			workflowparameterbinding27.Value = "null";
+			activitybind16.Name = "managerActivity2";
+			activitybind16.Path = "ManagerUserName";
+			workflowparameterbinding28.ParameterName = "P_USERNAME";
+			workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);
+			activitybind17.Name = "assignDocumentActivity1";
+			activitybind17.Path = "EmployeeName";
+			workflowparameterbinding29.ParameterName = "P_ASSIGNED_USER";
+			workflowparameterbinding29.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind17);
+			this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding25);
+			this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding26);
+			this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding27);
+			this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding28);
+			this.databaseActivity14.ParameterBindings.Add(workflowparameterbinding29);
+			this.databaseActivity14.RowsAffected = 0;
+			this.databaseActivity14.SourceTable = null;
+			// 
+			// assignDocumentActivity1
+			// 
+			this.assignDocumentActivity1.Document = null;
+			this.assignDocumentActivity1.EmployeeName = null;
+			this.assignDocumentActivity1.EventName = "RaiseAssignDocumentWorkflowEvent";
+			this.assignDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+			this.assignDocumentActivity1.Name = "assignDocumentActivity1";
+			this.assignDocumentActivity1.sAttachments = null;
+			this.assignDocumentActivity1.sComments = null;
+			// 
+			// positionActivity2
+			// 
+			this.positionActivity2.Name = "positionActivity2";
+			this.positionActivity2.Position = "221-Procurement Section Head";
+			// 
+			// listenActivity5
+			// 
+			this.listenActivity5.Activities.Add(this.eventDrivenActivity9);
+			this.listenActivity5.Activities.Add(this.eventDrivenActivity10);
+			this.listenActivity5.Name = "listenActivity5";
+			// 
+			// employeeActivity4
+			// 
+			this.employeeActivity4.EmployeeName = "Robin Hayes";
+			this.employeeActivity4.Name = "employeeActivity4";
+			this.employeeActivity4.UserEmail = "R.Hayes@company.example";
+			this.employeeActivity4.UserName = "RHAYES";
+			// 
+			// listenActivity4
+			// 
+			this.listenActivity4.Activities.Add(this.eventDrivenActivity7);
+			this.listenActivity4.Activities.Add(this.eventDrivenActivity8);
+			this.listenActivity4.Name = "listenActivity4";
+			// 
+			// positionActivity1
+			// 
+			this.positionActivity1.Name = "positionActivity1";
+			this.positionActivity1.Position = "221-Procurement Section Head";
+			// 
+			// listenActivity1
+			// 
+			this.listenActivity1.Activities.Add(this.eventDrivenActivity1);
+			this.listenActivity1.Activities.Add(this.eventDrivenActivity2);
+			this.listenActivity1.Name = "listenActivity1";
+			// 
+			// managerActivity1
+			// 
+			activitybind18.Name = "MyWorkflow";
+			activitybind18.Path = "Initiator";
+			this.managerActivity1.ManagerEmail = null;
+			this.managerActivity1.ManagerUserName = null;
+			this.managerActivity1.Name = "managerActivity1";
+			this.managerActivity1.Position = "241-Department Manager";
+			this.managerActivity1.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind18);
+			// 
+			// importPageActivity1
+			// 
+			this.importPageActivity1.ActionButton = "btnSubmit";
+			parameter1.Name = "chkDelete";
+			parameter1.Type = MIBERA.Workflow.Activities.ParameterType.String;
+			parameter1.Value = "";
+			parameter2.Name = "ctrlrequestionnotbText";
+			parameter2.Type = MIBERA.Workflow.Activities.ParameterType.String;
+			parameter2.Value = "";
+			parameter3.Name = "ctrlrequestionnotbValue";
+			parameter3.Type = MIBERA.Workflow.Activities.ParameterType.String;
+			parameter3.Value = "";
+			list1.Add(parameter1);
+			list1.Add(parameter2);
+			list1.Add(parameter3);
+			this.importPageActivity1.DynamicProperties = list1;
+			this.importPageActivity1.FilePath = "C:\\inetpub\\wwwroot\\Workflow\\web\\userforms\\powerplantpurchaserequest.aspx";
+			this.importPageActivity1.Name = "importPageActivity1";
+			// 
+			// MyWorkflow
+			// 
+			this.Activities.Add(this.importPageActivity1);
+			this.Activities.Add(this.managerActivity1);
+			this.Activities.Add(this.listenActivity1);
+			this.Activities.Add(this.positionActivity1);
+			this.Activities.Add(this.listenActivity4);
+			this.Activities.Add(this.employeeActivity4);
+			this.Activities.Add(this.listenActivity5);
+			this.Activities.Add(this.positionActivity2);
+			this.Activities.Add(this.assignDocumentActivity1);
+			this.Activities.Add(this.databaseActivity14);
+			this.Category = MIBERA.Workflow.DocumentBase.Category.General;
+			this.Name = "MyWorkflow";
+			this.CanModifyActivities = false;
+
+		}
+
+		#endregion
+	}
+}
