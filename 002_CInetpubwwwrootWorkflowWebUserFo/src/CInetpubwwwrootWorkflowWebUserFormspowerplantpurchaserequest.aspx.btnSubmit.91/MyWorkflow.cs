@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.ComponentModel;
 using System.Workflow.Runtime;
 using System.Workflow.Activities;

@@ -7,10 +7,7 @@ namespace MIBERA
 	using System.Workflow.Activities;
 	using System.Workflow.Runtime;
 	using System.Workflow.ComponentModel.Compiler;
-	using System.Workflow.ComponentModel.Serialization;
 	using System.Workflow.ComponentModel;
-	using System.Workflow.ComponentModel.Design;
-	using System.Workflow.ComponentModel.Design.Serialization;
 	using System.Workflow.Activities.Rules;
 	using MIBERA.Workflow.Data;
 	using MIBERA.Workflow.Activities;
