@@ -16,7 +16,7 @@ as_postgres() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtAc "$1"; }
     || as_postgres "create role mibera login password 'mibera'"
 [ "$(as_postgres "select 1 from pg_database where datname = 'mibera'")" = 1 ] \
     || as_postgres "create database mibera owner mibera"
-PGPASSWORD=mibera psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U mibera -d mibera -f MIBERA.Workflow/Data/requisitions.sql
+PGPASSWORD=mibera PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U mibera -d mibera -f MIBERA.Workflow/Data/requisitions.sql
 
 export MIBERA_CONNECTION_STRING="Host=127.0.0.1;Port=5432;Username=mibera;Password=mibera;Database=mibera"
 dotnet test MIBERA.slnx
