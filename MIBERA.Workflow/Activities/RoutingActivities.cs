@@ -13,11 +13,17 @@ namespace MIBERA.Workflow.Activities
             return activity;
         }
 
+        // A property that each generated workflow declares, such as Document or Initiator.
+        internal static object WorkflowValue(Activity activity, string property)
+        {
+            Activity workflow = Root(activity);
+            return workflow.GetType().GetProperty(property).GetValue(workflow);
+        }
+
         // Sends the workflow's Document to the employee through the host's IDocumentService.
         internal static void Send(Activity activity, ActivityExecutionContext executionContext, Employee employee)
         {
-            Activity workflow = Root(activity);
-            IDocument document = (IDocument)workflow.GetType().GetProperty("Document").GetValue(workflow);
+            IDocument document = (IDocument)WorkflowValue(activity, "Document");
             executionContext.GetService<IDocumentService>().SendDocument(document, employee);
         }
     }
@@ -87,8 +93,7 @@ namespace MIBERA.Workflow.Activities
     {
         protected override void Execute(ActivityExecutionContext executionContext)
         {
-            Activity workflow = DocumentRouting.Root(this);
-            string initiator = (string)workflow.GetType().GetProperty("Initiator").GetValue(workflow);
+            string initiator = (string)DocumentRouting.WorkflowValue(this, "Initiator");
             Employee employee = executionContext.GetService<IDocumentService>().GetEmployee(initiator)
                 ?? throw new InvalidOperationException($"The initiator {initiator} is not on the staff list.");
             DocumentRouting.Send(this, executionContext, employee);
