@@ -19,7 +19,7 @@ namespace MIBERA.Example
         private readonly StaffDocumentService documents;
         private readonly AutoResetEvent settled = new AutoResetEvent(false);
         private readonly TextWriter output;
-        private WorkflowInstance instance;
+        private Guid instanceId;
         private Requisition requisition;
 
         public RequisitionHost(TextWriter output)
@@ -40,7 +40,7 @@ namespace MIBERA.Example
 
         public void Submit(Type workflowType, string initiator, string requisitionNumber)
         {
-            Guid instanceId = Guid.NewGuid();
+            instanceId = Guid.NewGuid();
             requisition = new Requisition(requisitionNumber);
             Dictionary<string, object> values = new Dictionary<string, object>
             {
@@ -50,7 +50,7 @@ namespace MIBERA.Example
             };
             if (workflowType.GetProperty("ctrlrequestionnotbValue") != null)
                 values["ctrlrequestionnotbValue"] = requisitionNumber;
-            instance = runtime.CreateWorkflow(workflowType, values, instanceId);
+            WorkflowInstance instance = runtime.CreateWorkflow(workflowType, values, instanceId);
             output.WriteLine($"{initiator} submitted requisition {requisitionNumber}");
             instance.Start();
             settled.WaitOne();
@@ -62,7 +62,7 @@ namespace MIBERA.Example
             output.WriteLine($"> {decision}");
             try
             {
-                documents.Raise(instance.InstanceId, requisition, decision);
+                documents.Raise(instanceId, requisition, decision);
             }
             catch (Exception e) when (e is InvalidOperationException || e is ArgumentException)
             {
