@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace MIBERA.Tests
@@ -40,32 +41,24 @@ namespace MIBERA.Tests
             string output = Workflows.Run(Workflows.ProjectRoot, "JSMITH", id,
                 "approve", "approve", "approve", "approve", "approve", "approve", "assign:NPEREZ");
 
-            // P_USERNAME is bound to managerActivity2, which runs on the reject branch only: null.
-            Assert.Equal("0||NPEREZ", Workflows.Row(id));
+            Assert.Equal("0|DKING|NPEREZ", Workflows.Row(id));
             Assert.EndsWith("Completed.\n", output);
         }
 
-        [Fact]
-        public void RejectAtTheSectionHead_ResetsTheRequisition()
+        // A reject after an approval resets the requisition the approval recorded.
+        [Theory]
+        [InlineData(Workflows.ProjectRoot, "0|AMORGAN|", "terminateActivity6", "approve", "reject")]
+        [InlineData(Workflows.ProjectRoot, "0|JREED|", "terminateActivity1", "approve", "approve", "reject")]
+        [InlineData(Workflows.ProjectRoot, "0|TBROOKS|", "terminateActivity4", "approve", "approve", "approve", "approve", "reject")]
+        [InlineData(Workflows.BtnSubmit91, "0|STAFFA|", "terminateActivity6", "approve", "approve", "reject")]
+        public void RejectAfterAnApproval_ResetsTheRequisition(string workflow, string row, string terminate, params string[] decisions)
         {
             string id = Workflows.NewRequisitionNumber();
 
-            string output = Workflows.Run(Workflows.ProjectRoot, "JSMITH", id, "approve", "approve", "approve", "approve", "reject");
+            string output = Workflows.Run(workflow, new[] { "JSMITH", id }.Concat(decisions).ToArray());
 
-            Assert.Equal("0|TBROOKS|", Workflows.Row(id));
-            Assert.EndsWith("Terminated: Terminated by terminateActivity4.\n", output);
-        }
-
-        [Fact]
-        public void ResetWithNoIdBound_LeavesTheRequisitionAsItWas()
-        {
-            string id = Workflows.NewRequisitionNumber();
-
-            // databaseActivity9 binds no P_ID.
-            string output = Workflows.Run(Workflows.ProjectRoot, "JSMITH", id, "approve", "reject");
-
-            Assert.Equal("1|AMORGAN|", Workflows.Row(id));
-            Assert.EndsWith("Terminated: Terminated by terminateActivity6.\n", output);
+            Assert.Equal(row, Workflows.Row(id));
+            Assert.EndsWith($"Terminated: Terminated by {terminate}.\n", output);
         }
 
         [Fact]

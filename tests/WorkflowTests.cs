@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace MIBERA.Tests
@@ -27,15 +28,18 @@ namespace MIBERA.Tests
                 "Completed.\n", output);
         }
 
-        [Fact]
-        public void Reject_SendsTheDocumentBackToTheInitiatorAndTerminates()
+        [Theory]
+        [InlineData(Workflows.TalsaLio, "terminateActivity1", "reject")]
+        [InlineData(Workflows.Part, "terminateActivity1", "reject")]
+        [InlineData(Workflows.Part, "terminateActivity2", "approve", "reject")]
+        public void Reject_SendsTheDocumentBackToTheInitiatorAndTerminates(string workflow, string terminate, params string[] decisions)
         {
-            string output = Workflows.Run(Workflows.TalsaLio, "JSMITH", "R3", "reject");
+            string output = Workflows.Run(workflow, new[] { "JSMITH", "R3" }.Concat(decisions).ToArray());
 
             Assert.EndsWith(
                 "> reject\n" +
                 "Sent requisition R3 to JSMITH (John Smith, j.smith@company.example)\n" +
-                "Terminated: Terminated by terminateActivity1.\n", output);
+                $"Terminated: Terminated by {terminate}.\n", output);
         }
 
         [Fact]
@@ -62,9 +66,9 @@ namespace MIBERA.Tests
             string output = Workflows.Run(Workflows.Part, "JSMITH", "R5", "assign:NPEREZ", "reject", "approve");
 
             Assert.Contains("> assign:NPEREZ\nNot applied: Workflow ", output);
-            Assert.Contains(" is not waiting for RaiseAssignDocumentWorkflowEvent.\n> reject\n> approve\nNot applied: Workflow ", output);
+            Assert.Contains(" is not waiting for RaiseAssignDocumentWorkflowEvent.\n> reject\n" +
+                "Sent requisition R5 to JSMITH (John Smith, j.smith@company.example)\n> approve\nNot applied: Workflow ", output);
             Assert.Contains(" has ended or was never started.\n", output);
-            // terminateActivity1 stands before initiatorActivity1: the document is not sent back.
             Assert.EndsWith("Terminated: Terminated by terminateActivity1.\n", output);
         }
     }

@@ -226,8 +226,8 @@ namespace MIBERA
             // eventDrivenActivity4
             // 
             this.eventDrivenActivity4.Activities.Add(this.rejectDocumentActivity2);
-            this.eventDrivenActivity4.Activities.Add(this.terminateActivity2);
             this.eventDrivenActivity4.Activities.Add(this.initiatorActivity2);
+            this.eventDrivenActivity4.Activities.Add(this.terminateActivity2);
             this.eventDrivenActivity4.Name = "eventDrivenActivity4";
             // 
             // eventDrivenActivity3
@@ -275,8 +275,8 @@ namespace MIBERA
             // eventDrivenActivity2
             // 
             this.eventDrivenActivity2.Activities.Add(this.rejectDocumentActivity1);
-            this.eventDrivenActivity2.Activities.Add(this.terminateActivity1);
             this.eventDrivenActivity2.Activities.Add(this.initiatorActivity1);
+            this.eventDrivenActivity2.Activities.Add(this.terminateActivity1);
             this.eventDrivenActivity2.Name = "eventDrivenActivity2";
             // 
             // eventDrivenActivity1

@@ -113,6 +113,8 @@ namespace MIBERA
 
 		private TerminateActivity terminateActivity1;
 
+		private DatabaseActivity databaseActivity10;
+
 		private RejectDocumentActivity rejectDocumentActivity6;
 
 		private DatabaseActivity databaseActivity8;
@@ -284,6 +286,11 @@ namespace MIBERA
 			System.Workflow.ComponentModel.ActivityBind activitybind17 = new System.Workflow.ComponentModel.ActivityBind();
 			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding29 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
 			System.Workflow.ComponentModel.ActivityBind activitybind18 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.ActivityBind activitybind19 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding20 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+			MIBERA.Workflow.Data.ConnectionString connectionstring11 = new MIBERA.Workflow.Data.ConnectionString();
+			System.Workflow.ComponentModel.ActivityBind activitybind20 = new System.Workflow.ComponentModel.ActivityBind();
+			System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding30 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
 			MIBERA.Workflow.Activities.Parameter parameter1 = new MIBERA.Workflow.Activities.Parameter();
 			MIBERA.Workflow.Activities.Parameter parameter2 = new MIBERA.Workflow.Activities.Parameter();
 			MIBERA.Workflow.Activities.Parameter parameter3 = new MIBERA.Workflow.Activities.Parameter();
@@ -294,6 +301,7 @@ namespace MIBERA
 			this.databaseActivity5 = new MIBERA.Workflow.Activities.DatabaseActivity();
 			this.approveDocumentActivity3 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
 			this.terminateActivity1 = new System.Workflow.ComponentModel.TerminateActivity();
+			this.databaseActivity10 = new MIBERA.Workflow.Activities.DatabaseActivity();
 			this.rejectDocumentActivity6 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
 			this.databaseActivity8 = new MIBERA.Workflow.Activities.DatabaseActivity();
 			this.approveDocumentActivity6 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
@@ -419,6 +427,20 @@ namespace MIBERA
 			// 
 			this.terminateActivity1.Name = "terminateActivity1";
 			// 
+			// databaseActivity10
+			// 
+			this.databaseActivity10.CommandText = "WFL_REQUISITIONS_RESET";
+			connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
+			this.databaseActivity10.ConnectionString = connectionstring11;
+			this.databaseActivity10.ExecuteDataset = true;
+			this.databaseActivity10.Name = "databaseActivity10";
+			activitybind20.Name = "MyWorkflow";
+			activitybind20.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding30.ParameterName = "P_ID";
+			workflowparameterbinding30.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind20);
+			this.databaseActivity10.ParameterBindings.Add(workflowparameterbinding30);
+			// 
 			// rejectDocumentActivity6
 			// 
 			this.rejectDocumentActivity6.ActionTitle = "Reject";
@@ -480,6 +502,7 @@ namespace MIBERA
 			// eventDrivenActivity12
 			// 
 			this.eventDrivenActivity12.Activities.Add(this.rejectDocumentActivity6);
+			this.eventDrivenActivity12.Activities.Add(this.databaseActivity10);
 			this.eventDrivenActivity12.Activities.Add(this.terminateActivity1);
 			this.eventDrivenActivity12.Name = "eventDrivenActivity12";
 			// 
@@ -503,6 +526,11 @@ namespace MIBERA
 			this.databaseActivity9.DataSet = null;
 			this.databaseActivity9.ExecuteDataset = true;
 			this.databaseActivity9.Name = "databaseActivity9";
+			activitybind19.Name = "MyWorkflow";
+			activitybind19.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding20.ParameterName = "P_ID";
+			workflowparameterbinding20.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind19);
+			this.databaseActivity9.ParameterBindings.Add(workflowparameterbinding20);
 			this.databaseActivity9.RowsAffected = 0;
 			this.databaseActivity9.SourceTable = null;
 			// 
@@ -850,7 +878,7 @@ namespace MIBERA
 			workflowparameterbinding26.Value = "0";
 			workflowparameterbinding27.ParameterName = "P_NOTE";
 			workflowparameterbinding27.Value = "null";
-			activitybind16.Name = "managerActivity2";
+			activitybind16.Name = "managerActivity1";
 			activitybind16.Path = "ManagerUserName";
 			workflowparameterbinding28.ParameterName = "P_USERNAME";
 			workflowparameterbinding28.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind16);

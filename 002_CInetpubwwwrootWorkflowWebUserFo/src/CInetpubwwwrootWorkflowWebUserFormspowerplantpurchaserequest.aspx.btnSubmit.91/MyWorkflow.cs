@@ -168,6 +168,8 @@ namespace MIBERA
 			ActivityBind activitybind13 = new ActivityBind();
 			WorkflowParameterBinding workflowparameterbinding21 = new WorkflowParameterBinding();
 			ActivityBind activitybind14 = new ActivityBind();
+			ActivityBind activitybind15 = new ActivityBind();
+			WorkflowParameterBinding workflowparameterbinding22 = new WorkflowParameterBinding();
 			global::MIBERA.Workflow.Activities.Parameter parameter1 = new global::MIBERA.Workflow.Activities.Parameter();
 			global::MIBERA.Workflow.Activities.Parameter parameter2 = new global::MIBERA.Workflow.Activities.Parameter();
 			global::MIBERA.Workflow.Activities.Parameter parameter3 = new global::MIBERA.Workflow.Activities.Parameter();
@@ -321,6 +323,11 @@ namespace MIBERA
 			this.databaseActivity9.DataSet = null;
 			this.databaseActivity9.ExecuteDataset = true;
 			this.databaseActivity9.Name = "databaseActivity9";
+			activitybind15.Name = "MyWorkflow";
+			activitybind15.Path = "ctrlrequestionnotbValue";
+			workflowparameterbinding22.ParameterName = "P_ID";
+			workflowparameterbinding22.SetBinding(WorkflowParameterBinding.ValueProperty, activitybind15);
+			this.databaseActivity9.ParameterBindings.Add(workflowparameterbinding22);
 			this.databaseActivity9.RowsAffected = 0;
 			this.databaseActivity9.SourceTable = null;
 			// 
