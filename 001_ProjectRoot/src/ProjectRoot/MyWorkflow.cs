@@ -363,7 +363,7 @@ namespace MIBERA
 			// databaseActivity7
 			// 
 			this.databaseActivity7.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring1.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring1.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring1.Name = "";
 			this.databaseActivity7.ConnectionString = connectionstring1;
@@ -389,7 +389,7 @@ namespace MIBERA
 			// databaseActivity5
 			// 
 			this.databaseActivity5.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring2.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring2.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring2.Name = "";
 			this.databaseActivity5.ConnectionString = connectionstring2;
@@ -430,7 +430,7 @@ namespace MIBERA
 			// databaseActivity10
 			// 
 			this.databaseActivity10.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring11.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring11.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			this.databaseActivity10.ConnectionString = connectionstring11;
 			this.databaseActivity10.ExecuteDataset = true;
@@ -452,7 +452,7 @@ namespace MIBERA
 			// databaseActivity8
 			// 
 			this.databaseActivity8.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring3.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring3.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring3.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring3.Name = "";
 			this.databaseActivity8.ConnectionString = connectionstring3;
@@ -519,7 +519,7 @@ namespace MIBERA
 			// databaseActivity9
 			// 
 			this.databaseActivity9.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring4.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring4.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring4.Name = "";
 			this.databaseActivity9.ConnectionString = connectionstring4;
@@ -578,7 +578,7 @@ namespace MIBERA
 			// databaseActivity4
 			// 
 			this.databaseActivity4.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring5.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring5.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring5.Name = "";
 			this.databaseActivity4.ConnectionString = connectionstring5;
@@ -637,7 +637,7 @@ namespace MIBERA
 			// databaseActivity6
 			// 
 			this.databaseActivity6.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring6.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring6.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring6.Name = "";
 			this.databaseActivity6.ConnectionString = connectionstring6;
@@ -675,7 +675,7 @@ namespace MIBERA
 			// databaseActivity3
 			// 
 			this.databaseActivity3.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring7.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring7.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring7.Name = "";
 			this.databaseActivity3.ConnectionString = connectionstring7;
@@ -727,7 +727,7 @@ namespace MIBERA
 			// databaseActivity2
 			// 
 			this.databaseActivity2.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring8.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring8.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring8.Name = "";
 			this.databaseActivity2.ConnectionString = connectionstring8;
@@ -784,7 +784,7 @@ namespace MIBERA
 			// databaseActivity1
 			// 
 			this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring9.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring9.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring9.Name = "";
 			this.databaseActivity1.ConnectionString = connectionstring9;
@@ -863,7 +863,7 @@ namespace MIBERA
 			// databaseActivity14
 			// 
 			this.databaseActivity14.CommandText = "WFL_REQUISITIONS_ASSIGNMENT";
-			connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True;User ID=erp;Password=<password>";
+			connectionstring10.ConnectionStringText = "Data Source=db.example;Persist Security Info=True";
 			connectionstring10.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring10.Name = "";
 			this.databaseActivity14.ConnectionString = connectionstring10;

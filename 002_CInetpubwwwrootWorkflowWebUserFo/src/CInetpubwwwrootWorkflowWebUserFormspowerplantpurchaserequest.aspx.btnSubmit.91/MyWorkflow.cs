@@ -239,7 +239,7 @@ namespace MIBERA
 			// databaseActivity7
 			// 
 			this.databaseActivity7.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring1.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring1.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring1.DatasourceType = 1;
 			connectionstring1.Name = "";
 			this.databaseActivity7.ConnectionString = connectionstring1;
@@ -265,7 +265,7 @@ namespace MIBERA
 			// databaseActivity5
 			// 
 			this.databaseActivity5.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring2.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring2.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring2.DatasourceType = 1;
 			connectionstring2.Name = "";
 			this.databaseActivity5.ConnectionString = connectionstring2;
@@ -316,7 +316,7 @@ namespace MIBERA
 			// databaseActivity9
 			// 
 			this.databaseActivity9.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring3.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring3.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring3.DatasourceType = 1;
 			connectionstring3.Name = "";
 			this.databaseActivity9.ConnectionString = connectionstring3;
@@ -362,7 +362,7 @@ namespace MIBERA
 			// databaseActivity4
 			// 
 			this.databaseActivity4.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring4.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring4.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring4.DatasourceType = 1;
 			connectionstring4.Name = "";
 			this.databaseActivity4.ConnectionString = connectionstring4;
@@ -419,7 +419,7 @@ namespace MIBERA
 			// databaseActivity10
 			// 
 			this.databaseActivity10.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring5.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring5.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring5.DatasourceType = 1;
 			connectionstring5.Name = "";
 			this.databaseActivity10.ConnectionString = connectionstring5;
@@ -498,7 +498,7 @@ namespace MIBERA
 			// databaseActivity6
 			// 
 			this.databaseActivity6.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring6.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring6.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring6.DatasourceType = 1;
 			connectionstring6.Name = "";
 			this.databaseActivity6.ConnectionString = connectionstring6;
@@ -536,7 +536,7 @@ namespace MIBERA
 			// databaseActivity3
 			// 
 			this.databaseActivity3.CommandText = "WFL_REQUISITIONS_RESET";
-			connectionstring7.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring7.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring7.DatasourceType = 1;
 			connectionstring7.Name = "";
 			this.databaseActivity3.ConnectionString = connectionstring7;
@@ -588,7 +588,7 @@ namespace MIBERA
 			// databaseActivity2
 			// 
 			this.databaseActivity2.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring8.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring8.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring8.DatasourceType = 1;
 			connectionstring8.Name = "";
 			this.databaseActivity2.ConnectionString = connectionstring8;
@@ -638,7 +638,7 @@ namespace MIBERA
 			// databaseActivity1
 			// 
 			this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
-			connectionstring9.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+			connectionstring9.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 			connectionstring9.DatasourceType = 1;
 			connectionstring9.Name = "";
 			this.databaseActivity1.ConnectionString = connectionstring9;

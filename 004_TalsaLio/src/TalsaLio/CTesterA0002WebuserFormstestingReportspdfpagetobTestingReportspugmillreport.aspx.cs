@@ -529,7 +529,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
 
-			cnnstr.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True;User ID=<user>;Password=<password>";
+			cnnstr.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 
 			cnnstr.DatasourceType = 1;
 			cnnstr.Name = "";
