@@ -240,7 +240,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity7.CommandText = "WFL_REQUISITIONS_RESET";
 			connectionstring1.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring1.DatasourceType = 1;
+			connectionstring1.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring1.Name = "";
 			this.databaseActivity7.ConnectionString = connectionstring1;
 			this.databaseActivity7.DataSet = null;
@@ -266,7 +266,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity5.CommandText = "WFL_REQUISITIONS_UPDATE";
 			connectionstring2.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring2.DatasourceType = 1;
+			connectionstring2.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring2.Name = "";
 			this.databaseActivity5.ConnectionString = connectionstring2;
 			this.databaseActivity5.DataSet = null;
@@ -317,7 +317,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity9.CommandText = "WFL_REQUISITIONS_RESET";
 			connectionstring3.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring3.DatasourceType = 1;
+			connectionstring3.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring3.Name = "";
 			this.databaseActivity9.ConnectionString = connectionstring3;
 			this.databaseActivity9.DataSet = null;
@@ -363,7 +363,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity4.CommandText = "WFL_REQUISITIONS_UPDATE";
 			connectionstring4.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring4.DatasourceType = 1;
+			connectionstring4.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring4.Name = "";
 			this.databaseActivity4.ConnectionString = connectionstring4;
 			this.databaseActivity4.DataSet = null;
@@ -420,7 +420,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity10.CommandText = "WFL_REQUISITIONS_UPDATE";
 			connectionstring5.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring5.DatasourceType = 1;
+			connectionstring5.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring5.Name = "";
 			this.databaseActivity10.ConnectionString = connectionstring5;
 			this.databaseActivity10.DataSet = null;
@@ -499,7 +499,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity6.CommandText = "WFL_REQUISITIONS_RESET";
 			connectionstring6.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring6.DatasourceType = 1;
+			connectionstring6.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring6.Name = "";
 			this.databaseActivity6.ConnectionString = connectionstring6;
 			this.databaseActivity6.DataSet = null;
@@ -537,7 +537,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity3.CommandText = "WFL_REQUISITIONS_RESET";
 			connectionstring7.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring7.DatasourceType = 1;
+			connectionstring7.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring7.Name = "";
 			this.databaseActivity3.ConnectionString = connectionstring7;
 			this.databaseActivity3.DataSet = null;
@@ -589,7 +589,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity2.CommandText = "WFL_REQUISITIONS_UPDATE";
 			connectionstring8.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring8.DatasourceType = 1;
+			connectionstring8.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring8.Name = "";
 			this.databaseActivity2.ConnectionString = connectionstring8;
 			this.databaseActivity2.DataSet = null;
@@ -639,7 +639,7 @@ namespace MIBERA
 			// 
 			this.databaseActivity1.CommandText = "WFL_REQUISITIONS_UPDATE";
 			connectionstring9.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
-			connectionstring9.DatasourceType = 1;
+			connectionstring9.DatasourceType = global::MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			connectionstring9.Name = "";
 			this.databaseActivity1.ConnectionString = connectionstring9;
 			this.databaseActivity1.DataSet = null;

@@ -531,7 +531,7 @@ namespace MIBERA
 
 			cnnstr.ConnectionStringText = "Data Source=erpdb.example;Persist Security Info=True";
 
-			cnnstr.DatasourceType = 1;
+			cnnstr.DatasourceType = MIBERA.Workflow.Data.DatasourceOption.MSSQLServer;
 			cnnstr.Name = "";
 			this.databaseActivity1.ConnectionString = cnnstr;
 			this.databaseActivity1.DataSet = null;
