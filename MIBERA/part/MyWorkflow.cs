@@ -210,7 +210,7 @@ namespace MIBERA
             // rejectDocumentActivity2
             // 
             this.rejectDocumentActivity2.ActionTitle = "Reject";
-            this.rejectDocumentActivity2.Document = ((global::MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity2.Document = null;
             this.rejectDocumentActivity2.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity2.InterfaceType = typeof(global::MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity2.Name = "rejectDocumentActivity2";
@@ -218,7 +218,7 @@ namespace MIBERA
             // approveDocumentActivity2
             // 
             this.approveDocumentActivity2.ActionTitle = "Approve";
-            this.approveDocumentActivity2.Document = ((global::MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity2.Document = null;
             this.approveDocumentActivity2.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity2.InterfaceType = typeof(global::MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity2.Name = "approveDocumentActivity2";
@@ -246,7 +246,7 @@ namespace MIBERA
             // rejectDocumentActivity1
             // 
             this.rejectDocumentActivity1.ActionTitle = "Reject";
-            this.rejectDocumentActivity1.Document = ((global::MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity1.Document = null;
             this.rejectDocumentActivity1.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity1.InterfaceType = typeof(global::MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity1.Name = "rejectDocumentActivity1";
@@ -267,7 +267,7 @@ namespace MIBERA
             // approveDocumentActivity1
             // 
             this.approveDocumentActivity1.ActionTitle = "Approve";
-            this.approveDocumentActivity1.Document = ((global::MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity1.Document = null;
             this.approveDocumentActivity1.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity1.InterfaceType = typeof(global::MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity1.Name = "approveDocumentActivity1";
